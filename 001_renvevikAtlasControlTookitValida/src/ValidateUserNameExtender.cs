@@ -4,6 +4,8 @@ using System.Web.UI.WebControls;
 using Microsoft.AtlasControlExtender;
 using Microsoft.AtlasControlExtender.Design;
 
+[assembly: WebResource("renvevik.Atlas.ControlTookit.ValidateUserName.ValidateUserNameBehavior.js", "text/javascript")]
+
 namespace renvevik.Atlas.ControlTookit.ValidateUserName
 {
     /// <summary>

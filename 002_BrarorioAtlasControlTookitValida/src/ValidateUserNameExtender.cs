@@ -10,6 +10,8 @@ using System.Web.Util;
 using Microsoft.AtlasControlExtender;
 using System.Security.Permissions;
 
+[assembly: WebResource("Brarorio.Atlas.ControlTookit.ValidateUserName.ValidateUserNameBehavior.js", "text/javascript")]
+
 namespace Brarorio.Atlas.ControlTookit.ValidateUserName
 {
     /// <summary>

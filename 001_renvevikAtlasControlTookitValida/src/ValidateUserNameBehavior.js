@@ -1,0 +1,27 @@
+// Client side of ValidateUserNameExtender: asks the page's service about each typed user name and
+// writes the answer into the result label.
+Type.registerNamespace("renvevik");
+
+renvevik.ValidateUserNameBehavior = function (element) {
+    renvevik.ValidateUserNameBehavior.initializeBase(this, [element]);
+    // Set by name from the extender's properties. The server sends only the values the page sets,
+    // so the messages start as their [DefaultValue] texts.
+    this.CheckResultLabelID = this.ServiceName = this.MethodName = null;
+    this.ValidMessage = "You can use this user name.";
+    this.InvalidMessage = "This user name has already been used, please choose another.";
+};
+
+renvevik.ValidateUserNameBehavior.prototype = {
+    initialize: function () {
+        renvevik.ValidateUserNameBehavior.callBaseMethod(this, "initialize");
+        $addHandler(this.get_element(), "change", Function.createDelegate(this, this._onChange));
+    },
+    _onChange: function () {
+        var label = $get(this.CheckResultLabelID), behavior = this;
+        Type.parse(this.ServiceName)[this.MethodName](this.get_element().value, function (free) {
+            label.innerHTML = free ? behavior.ValidMessage : behavior.InvalidMessage;
+        });
+    }
+};
+
+renvevik.ValidateUserNameBehavior.registerClass("renvevik.ValidateUserNameBehavior", Sys.UI.Behavior);
