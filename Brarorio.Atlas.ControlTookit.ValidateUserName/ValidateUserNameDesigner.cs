@@ -1,4 +1,3 @@
-using Microsoft.AtlasControlExtender;
 using Microsoft.AtlasControlExtender.Design;
 
 namespace Brarorio.Atlas.ControlTookit.ValidateUserName

@@ -1,14 +1,6 @@
 using System.ComponentModel;
-using System.ComponentModel.Design;
-using System.Web;
-using System.Web.Services;
-using System.Web.Services.Protocols;
 using System.Web.UI;
-using System.Web.UI.WebControls;
-using System.Web.UI.HtmlControls;
-using System.Web.Util;
 using Microsoft.AtlasControlExtender;
-using System.Security.Permissions;
 
 [assembly: WebResource("Brarorio.Atlas.ControlTookit.ValidateUserName.ValidateUserNameBehavior.js", "text/javascript")]
 

@@ -2,7 +2,6 @@ using Microsoft.AtlasControlExtender;
 using System.ComponentModel;
 using System.Web.UI;
 using System.Web.UI.WebControls;
-using System.Security.Permissions;
 
 namespace Brarorio.Atlas.ControlTookit.ValidateUserName
 {

@@ -1,6 +1,5 @@
 using System.ComponentModel;
 using System.Web.UI;
-using System.Web.UI.WebControls;
 using Microsoft.AtlasControlExtender;
 using Microsoft.AtlasControlExtender.Design;
 
